@@ -652,9 +652,9 @@ namespace PMDPSE
                 string[] sItemI = sName[i].Split(',');
                 // Codes are parsed as hex so they compare with the ushort taken from the bag.
                 ushort uCode = Convert.ToUInt16(sItemI[0], 16);
-                sItemName = sItemI[iLangID];
                 if (uCode == iCode)
                 {
+                    sItemName = sItemI[iLangID];
                     break;
                 }
             }
