@@ -72,6 +72,7 @@ namespace PMDPSE
             // tBagNum
             // 
             this.tBagNum.Location = new System.Drawing.Point(152, 252);
+            this.tBagNum.MaxLength = 5;
             this.tBagNum.Name = "tBagNum";
             this.tBagNum.Size = new System.Drawing.Size(82, 21);
             this.tBagNum.TabIndex = 2;

@@ -541,15 +541,16 @@ namespace PMDPSE
                 ListViewItem lvi = lvBag.SelectedItems[0];
                 string sCB = cbBagList.Text;
                 // Combo entries are always "code,name" as built in cbList, so index 0 is the hex
-                // code and index 1 the name shown in the list. The count is stored as typed and
-                // only checked when uiBag converts it.
+                // code and index 1 the name shown in the list. An empty count is stored as 0 and
+                // one above 65535 as 65535, so uiBag can convert it.
                 string[] asCB = sCB.Split(',');
                 string sCode = asCB[0];
                 string sName = asCB[1];
                 string sNum = tBagNum.Text;
+                if (sNum == "") { sNum = "0"; }
                 lvi.SubItems[0].Text = sCode;
                 lvi.SubItems[1].Text = sName;
-                lvi.SubItems[2].Text = sNum;
+                lvi.SubItems[2].Text = cClass.BMax(sNum, 65535).ToString();
             }
         }
 
@@ -709,8 +710,8 @@ namespace PMDPSE
             for (int i = 0; i < iLen; i++)
             {
                 // Column 0 is read as hex and column 2 as decimal, so a row "004A ... 12" becomes
-                // {0x4A, 12}. Both conversions throw on empty text or on values above 65535, so
-                // every count must be a whole number from 0 to 65535 when OK is pressed.
+                // {0x4A, 12}. Both conversions throw on empty text or on values above 65535;
+                // btnFix_Click keeps every count a whole number from 0 to 65535.
                 auiBag[i, 0] = Convert.ToUInt16(lvBag.Items[i].SubItems[0].Text, 16);
                 auiBag[i, 1] = Convert.ToUInt16(lvBag.Items[i].SubItems[2].Text, 10);
             }

@@ -131,8 +131,12 @@ namespace PMDPSE
             // Count of checked apps, at most 25, so it fits in a byte.
             this.bytDatArr[1] = iSum;
 
-            byte temp = Convert.ToByte(this.cbList.SelectedIndex);
-            this.bytDatArr[2] = temp;
+            // With no entry selected, byte 2 keeps the value it was loaded with.
+            if (this.cbList.SelectedIndex >= 0)
+            {
+                byte temp = Convert.ToByte(this.cbList.SelectedIndex);
+                this.bytDatArr[2] = temp;
+            }
         }
 
         public delegate void BackFrm1(byte[] bDat, int iD);

@@ -140,6 +140,21 @@ namespace PMDPSE.Tests
             }
         }
 
+        [Theory]
+        [InlineData("", 0)]
+        [InlineData("99999", 65535)]
+        public void Pocket_FixTakesAnEmptyCountAs0AndCapsALargeOne(string sNum, int iNum)
+        {
+            open(makeSav());
+            subItem frm = start<subItem>("btnBag8");
+            find<ListView>(frm, "lvBag").Items[1].Selected = true;
+            find<ComboBox>(frm, "cbBagList").SelectedIndex = 2;
+            find<TextBox>(frm, "tBagNum").Text = sNum;
+            find<Button>(frm, "btnFix").PerformClick();
+            find<Button>(frm, "btnOK").PerformClick();
+            Assert.Equal(iNum, BitConverter.ToUInt16(main.bytDatArr, B2 + 0xD1C + 6));
+        }
+
         [Fact]
         public void Pocket_CopyAndDeleteKeepTheSlotCount()
         {
@@ -177,6 +192,16 @@ namespace PMDPSE.Tests
             find<Button>(frm, "btnOK").PerformClick();
             Assert.Equal(2, main.bytDatArr[B2 + 0x114C + 1]);
             Assert.Equal(1, main.bytDatArr[B2 + 0x114C + 7]);
+        }
+
+        [Fact]
+        public void Poketch_OKKeepsAnAppIndexOutsideTheList()
+        {
+            byte[] bytSav = makeSav();
+            bytSav[B2 + 0x114C + 2] = 30;
+            open(bytSav);
+            find<Button>(start<subPoketch>("btnPoketch"), "btnOK").PerformClick();
+            Assert.Equal(30, main.bytDatArr[B2 + 0x114C + 2]);
         }
 
         [Fact]
