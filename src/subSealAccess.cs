@@ -17,8 +17,8 @@ namespace PMDPSE
         /// The caller receives the packed bytes plus the mode id, so it can tell which save section
         /// to replace.
         /// </summary>
-        public delegate void BackFomr1(byte [] bytDat,int iD);
-        public BackFomr1 backSA;
+        public delegate void BackFrm1(byte [] bytDat,int iD);
+        public BackFrm1 backSA;
         public string[] strTemp;//接收语言文本数组
         private IContainer components;
         private Panel panel1;
@@ -67,8 +67,8 @@ namespace PMDPSE
         }
         //分频器1回调
         private void back1() {
-            int iLenth = bytDatArr.Length;
-            nbytDat = new byte[iLenth];
+            int iLength = bytDatArr.Length;
+            nbytDat = new byte[iLength];
             int a = 0;
             foreach (Control c in panel3.Controls)
             {
@@ -83,7 +83,7 @@ namespace PMDPSE
                     }
                     nbytDat[a] = Convert.ToByte(tb.Text);
                     // Stops at the last index so the output keeps the input length.
-                    if (a == iLenth - 1)
+                    if (a == iLength - 1)
                     {
                         break;
                     }
@@ -93,7 +93,7 @@ namespace PMDPSE
         }
         //分频器2回调
         private void back2() {
-            int iLenth = bytDatArr.Length;
+            int iLength = bytDatArr.Length;
             // Output length is fixed at 37 bytes, independent of how many boxes were edited.
             nbytDat = new byte[37];//新数组长度
             int iA = 0;//判断
@@ -118,7 +118,7 @@ namespace PMDPSE
                         else if (iA > 6 && iA <= 12) { tb.Text = cClass.BMax(tb.Text, 12).ToString(); }//饰件-颜色
                         else if (iA > 12 && iA <= 50) { tb.Text = cClass.BMax(tb.Text, 10).ToString(); }//饰件-类型
                         else if (iA > 50 && iA <= 60) { tb.Text = cClass.BMax(tb.Text, 9).ToString(); }//饰件-大小
-                        else if (iA > 60 && iA < iLenth) { tb.Text = cClass.BMax(tb.Text, 1).ToString(); }//收集状态
+                        else if (iA > 60 && iA < iLength) { tb.Text = cClass.BMax(tb.Text, 1).ToString(); }//收集状态
                     }
 
                     //数据的变换
@@ -131,7 +131,7 @@ namespace PMDPSE
                             // 3*16 = 58.
                             nbytDat[iB] = Convert.ToByte(bytTemp1 + Convert.ToByte(Convert.ToByte(tb.Text)*16));//偶数+奇数*16==数据
                             iB++;
-                            if (iA == iLenth - 1)
+                            if (iA == iLength - 1)
                             {
                                 break;
                             }
@@ -199,17 +199,17 @@ namespace PMDPSE
         private void MakeCtrl()
         {
             //Label对象创建
-            int iLenth = bytDatArr.Length;
+            int iLength = bytDatArr.Length;
 
-            Label[] lblDat = new Label[iLenth];
-            TextBox[] txtDat = new TextBox[iLenth];
+            Label[] lblDat = new Label[iLength];
+            TextBox[] txtDat = new TextBox[iLength];
             // iCol is the number of rows per column, ceil(length / 5). For example, 81 entries
             // give 17 rows across 5 columns.
-            int iCol = iLenth / 5 + (iLenth % 5 == 0 ? 0 : 1);//列数
+            int iCol = iLength / 5 + (iLength % 5 == 0 ? 0 : 1);//列数
             int a = 0;//总个数
             int c = 0;//横坐标
             int d = 170;//panel尺寸
-            for (int i = 0; i < iLenth; i++)
+            for (int i = 0; i < iLength; i++)
             {
                 for (int j = 0; j < iCol; j++)
                 {
@@ -231,7 +231,7 @@ namespace PMDPSE
                     // overflow.
                     txtDat[a].MaxLength = 2;
                     txtDat[a].KeyPress += new KeyPressEventHandler (txtBtn_KeyPress);
-                    if (a == iLenth - 1)
+                    if (a == iLength - 1)
                     {
                         break;
                     }
