@@ -91,11 +91,11 @@ namespace PMDPSE
             {
                 Control[] conArr = this.Controls.Find(string.Format("ckb{0}", i + 1), true);
                 CheckBox cb = (CheckBox)conArr[0];
-                cb.Text = this.sPoketch[i].Split(',')[this.iLangID].ToString();
+                cb.Text = this.sPoketch[i].Split(',')[this.iLangID];
                 if (this.bytDatArr[i + 3] == 1)
-                { ((CheckBox)conArr[0]).Checked = true; }
+                { cb.Checked = true; }
                 else
-                { ((CheckBox)conArr[0]).Checked = false; }
+                { cb.Checked = false; }
             }
             this.cbList.Items.Clear();
             for (int i = 0; i < this.sPoketch.Length; i++)
@@ -119,8 +119,7 @@ namespace PMDPSE
             for (int i = 0; i < 25; i++)
             {
                 Control[] conArr = this.Controls.Find(string.Format("ckb{0}", i + 1), true);
-                Boolean bFlag = ((CheckBox)conArr[0]).Checked;
-                if (bFlag == true)
+                if (((CheckBox)conArr[0]).Checked)
                 {
                     this.bytDatArr[i + 3] = 1;
                     iSum++;
@@ -134,8 +133,7 @@ namespace PMDPSE
             // With no entry selected, byte 2 keeps the value it was loaded with.
             if (this.cbList.SelectedIndex >= 0)
             {
-                byte temp = Convert.ToByte(this.cbList.SelectedIndex);
-                this.bytDatArr[2] = temp;
+                this.bytDatArr[2] = Convert.ToByte(this.cbList.SelectedIndex);
             }
         }
 

@@ -129,7 +129,7 @@ namespace PMDPSE
                             // Packs two adjacent boxes into one byte: the even box is the low
                             // nibble, the odd box the high nibble. For example, 10 and 3 give 10 +
                             // 3*16 = 58.
-                            nbytDat[iB] = Convert.ToByte(bytTemp1 + Convert.ToByte(Convert.ToByte(tb.Text)*16));//偶数+奇数*16==数据
+                            nbytDat[iB] = Convert.ToByte(bytTemp1 + Convert.ToByte(tb.Text)*16);//偶数+奇数*16==数据
                             iB++;
                             if (iA == iLength - 1)
                             {
@@ -265,7 +265,7 @@ namespace PMDPSE
             {
                 // Each entry holds English, Japanese and Chinese separated by commas. iLangID is
                 // 1-based, so 0 or above 3 throws IndexOutOfRangeException.
-                s1[a] = strTemp[a].Split(',')[(iLangID - 1)].ToString();
+                s1[a] = strTemp[a].Split(',')[iLangID - 1];
             }
             return s1;
         }
