@@ -10,7 +10,7 @@ using Xunit;
 
 namespace PMDPSE.Tests
 {
-    // Runs each job the way a user does: Main opens a save made here, its buttons start the
+    // Uses the program the way a user does: Main opens a save made here, its buttons start the
     // editors, and the editors' own controls are used, under Xvfb where there is no screen.
     public class MainTests : IDisposable
     {
